@@ -1,0 +1,21 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace  TeltaTro.Lesson07A
+{
+  /// <summary>
+  /// Formatting sample; script only.
+  /// </summary>
+  public class F_StringBuilderAppendFormat : System.Web.UI.Page
+  {
+    protected ScriptManager SM1;
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+    }
+  }
+}
