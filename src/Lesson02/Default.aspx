@@ -1,0 +1,4 @@
+<%@ Page MasterPageFile="~/Common/TeltaTro.master" Inherits="TeltaTro.Lesson02.Default" %>
+<asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+<uc:SectionLinks ID="SectionLinks1" runat="server" SectionTitle="Lesson 2" />
+</asp:Content>

@@ -1,0 +1,2 @@
+<%@ Control Inherits="TeltaTro.UserControls.SectionLinks" %>
+<asp:PlaceHolder ID="MenuPlaceHolder" runat="server" />
