@@ -27,7 +27,7 @@ namespace TeltaTro.Lesson03 {
             // A null resolver stops the document from fetching any external resources it refers
             // to.
             doc.XmlResolver = null;
-            string filePath = HttpContext.Current.Server.MapPath("~/App_data/CityList.xml");
+            string filePath = HttpContext.Current.Server.MapPath("~/App_Data/CityList.xml");
             doc.Load(filePath);
             XmlNodeList nodes = doc.GetElementsByTagName("city");
             List<string> result = new List<string>();

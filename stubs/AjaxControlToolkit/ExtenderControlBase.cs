@@ -62,6 +62,8 @@ namespace AjaxControlToolkit
     protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
     {
       ScriptBehaviorDescriptor descriptor = new ScriptBehaviorDescriptor(ScriptResource.ComponentType, targetControl.ClientID);
+      // The extender's own id keeps two behaviours of one type on the same target apart.
+      descriptor.ID = ClientID;
       foreach (PropertyInfo property in GetType().GetProperties())
       {
         if (!property.IsDefined(typeof(ExtenderControlPropertyAttribute), true))

@@ -4,6 +4,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
 
+[assembly: WebResource( "TeltaTro.Lesson08.Sample1.DisabledButtonBehavior.js", "text/javascript" )]
+
 namespace TeltaTro.Lesson08.Sample1 {
     /// <summary>
     /// Attaches to a TextBox and loads the client behaviour from an embedded script resource named

@@ -1,0 +1,1 @@
+<%@ WebService Class="TeltaTro.Lesson03.E_AutoComplete1" %>

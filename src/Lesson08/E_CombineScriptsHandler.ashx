@@ -1,0 +1,1 @@
+<%@ WebHandler Class="TeltaTro.Lesson08.E_CombineScriptsHandler" %>
