@@ -26,7 +26,7 @@ namespace TeltaTro.Lesson06
     {
       // Loaded on every request, including postbacks, so its events and state are rebuilt each
       // time.
-      TimeLabelButton tlButton = LoadControl("/usercontrols/TimeLabelButton.ascx") as TimeLabelButton;
+      TimeLabelButton tlButton = LoadControl("/UserControls/TimeLabelButton.ascx") as TimeLabelButton;
       // Clearing before adding keeps exactly one instance in the placeholder.
       NewControlPlaceHolder.Controls.Clear();
       NewControlPlaceHolder.Controls.Add( tlButton );
