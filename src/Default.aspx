@@ -1,6 +1,5 @@
 <%@ Page MasterPageFile="~/Common/TeltaTro.master" Inherits="TeltaTro.Default" %>
 <asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
-<asp:HyperLink runat="server" NavigateUrl="~/Navigation.aspx" Text="Navigation" />
 <asp:SiteMapDataSource ID="Sections" runat="server" ShowStartingNode="false" />
 <asp:Repeater runat="server" DataSourceID="Sections">
 <ItemTemplate><p><asp:HyperLink runat="server" NavigateUrl='<%# Eval("Url") %>' Text='<%# Eval("Title") %>' /></p></ItemTemplate>
