@@ -9,7 +9,6 @@ PORT=${PORT:-8080}
 FCGI_PORT=$((PORT + 1))
 RUN=$PWD/.run
 mkdir -p "$RUN"
-export MONO_IOMAP=all
 
 dotnet build src -nologo -v q
 
