@@ -50,7 +50,9 @@ namespace TeltaTro.Tests
       Assert.Contains("document.getElementById(&#39;Result&#39;)", page);
       Assert.Contains("/Lesson01/B_JSON.aspx\">B_JSON</a>", page);
 
-      Assert.DoesNotContain("textarea", Site.Get("Utils/ShowJavaScript.aspx?url=http://127.0.0.1:9/B_JSON.aspx.js"));
+      string outside = Site.Get("Utils/ShowJavaScript.aspx?url=http://127.0.0.1:9/B_JSON.aspx.js");
+      Assert.DoesNotContain("textarea", outside);
+      Assert.DoesNotContain(">B_JSON</a>", outside);
       Assert.DoesNotContain("textarea", Site.Get("Utils/ShowJavaScript.aspx?url=http://localhost.invalid/"));
     }
   }

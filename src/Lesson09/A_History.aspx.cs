@@ -47,9 +47,12 @@ namespace TeltaTro.Lesson09 {
 
         /// <summary>
         /// Records a history point for the sort and the current page, so Back can return to this
-        /// view.
+        /// view. The Navigate handler's own Sort adds none.
         /// </summary>
         private void TheGrid_Sorting(object sender, GridViewSortEventArgs e) {
+            if (ScriptManager1.IsNavigating)
+                return;
+
             //get the current page index, sort expression, and sort direction
 
             string currentPage = ((GridView)sender).PageIndex.ToString();

@@ -50,8 +50,9 @@ namespace TeltaTro
 
       // A script file named page.aspx.js links back to page.aspx.
       string url = TextBox1.Text.Replace("aspx.js", "aspx");
-      // Case is ignored, so .ASPX also gets the link.
-      if (url.ToLower().EndsWith(".aspx"))
+      // Case is ignored, so .ASPX also gets the link; only an address on this site gets it.
+      Uri aspxUri;
+      if (url.ToLower().EndsWith(".aspx") && TryGetSiteUri(url.Trim(), out aspxUri))
       {
         AspxFileLink.NavigateUrl = TextBox1.Text.Replace("aspx.js", "aspx");
         AspxFileLink.Text = Path.GetFileNameWithoutExtension(AspxFileLink.NavigateUrl);
