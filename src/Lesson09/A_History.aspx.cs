@@ -29,9 +29,9 @@ namespace TeltaTro.Lesson09 {
                 // The state holds "expression|direction", e.g. "Name|Descending"; Enum.Parse
                 // expects a direction name such as "Ascending".
                 string[] sortInfo = grdSort.Split('|');
-                string se = sortInfo[0];
-                SortDirection sd = (SortDirection)Enum.Parse(typeof(SortDirection), sortInfo[1]);
-                BasicGridView1.TheGrid.Sort(se, sd);
+                string sortExpression = sortInfo[0];
+                SortDirection sortDirection = (SortDirection)Enum.Parse(typeof(SortDirection), sortInfo[1]);
+                BasicGridView1.TheGrid.Sort(sortExpression, sortDirection);
             } else {
                 BasicGridView1.TheGrid.Sort("ProductId", SortDirection.Ascending);
             }
@@ -58,9 +58,9 @@ namespace TeltaTro.Lesson09 {
             string currentPage = ((GridView)sender).PageIndex.ToString();
 
             // Written as "expression|direction" to match the split in ScriptManager1_Navigate.
-            string sortInfo = (string.Format("{0}|{1}",
+            string sortInfo = string.Format("{0}|{1}",
                 e.SortExpression,
-                e.SortDirection));
+                e.SortDirection);
 
             string pageDescription = string.Format("Grid Sort : {0} {1}, Page {2}",
                                                    e.SortExpression,
@@ -80,11 +80,11 @@ namespace TeltaTro.Lesson09 {
         private void TheGrid_PageIndexChanging(object sender, GridViewPageEventArgs e) {
             //get the sort expression, sort direction
 
-            string cs = ((GridView)sender).SortExpression;
-            System.Web.UI.WebControls.SortDirection ss = ((GridView)sender).SortDirection;
+            string sortExpression = ((GridView)sender).SortExpression;
+            SortDirection sortDirection = ((GridView)sender).SortDirection;
             string theSummary = string.Format("Grid Page : {0}, Sorted by {1} {2}",
                                               (e.NewPageIndex + 1),
-                                              cs, ss);
+                                              sortExpression, sortDirection);
 
             //add the history points for the page and the grid sort
             ScriptManager1.AddHistoryPoint("GridPage",
@@ -92,7 +92,7 @@ namespace TeltaTro.Lesson09 {
                                            theSummary);
             // The current sort is stored with the page so that stepping back restores both
             // together.
-            string sortInfo = (string.Format("{0}|{1}", cs, ss));
+            string sortInfo = string.Format("{0}|{1}", sortExpression, sortDirection);
             ScriptManager1.AddHistoryPoint("GridSort", sortInfo, theSummary);
         }
 
