@@ -108,7 +108,7 @@ namespace  TeltaTro.Lesson07
         return "err";
 
       // Float division gives fractions, for example 1 and 3 give about 0.3333333.
-      return ((float)left / (float)right).ToString();
+      return ((float)left / right).ToString();
     }
   }
 }

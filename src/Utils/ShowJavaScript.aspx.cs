@@ -35,7 +35,7 @@ namespace TeltaTro
         if (!Page.IsPostBack)
         {
           //  Decode is important because the hashes destroy the page when directly manipulated
-          TextBox1.Text = HttpUtility.UrlDecode(Request.QueryString["url"].ToString());
+          TextBox1.Text = HttpUtility.UrlDecode(Request.QueryString["url"]);
 
           if (TextBox1.Text.StartsWith("~"))
             TextBox1.Text = string.Format("{0}://{2}:{1}{3}", 
