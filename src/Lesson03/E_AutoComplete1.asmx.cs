@@ -8,7 +8,7 @@ using System.Xml;
 
 namespace TeltaTro.Lesson03 {
     /// <summary>
-    /// Summary description for E_AutoComplete
+    /// Summary description for E_AutoComplete1
     /// </summary>
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
@@ -45,10 +45,10 @@ namespace TeltaTro.Lesson03 {
             }
 
             // Copies the list into an array for the return type; the order follows the file.
-            var returnString = new string[result.Count];
+            var completionList = new string[result.Count];
             for (int i = 0; i < result.Count; i++)
-                returnString[i] = result[i];
-            return returnString;
+                completionList[i] = result[i];
+            return completionList;
         }
     }
 }

@@ -8,7 +8,7 @@ using TeltaTro.Lesson02;
 
 namespace TeltaTro.Services {
     /// <summary>
-    /// Summary description for CusomNouns
+    /// Summary description for CustomNouns
     /// </summary>
     [WebService(Namespace = "http://tempuri.org/")]
     [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
